@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class Stage13Controller : MonoBehaviour {
+	public static bool stage13_oneStar;
+	public static bool stage13_twoStar;
+	public static bool stage13_threeStar;
+	public GameObject text;
+	public GameObject coin1;
+	public GameObject coin2;
+	public GameObject coin3;
+	// Use this for initialization
+	void Awake () {
+		// First clear counts toward chapter 2's clear count and gives one coin.
+		if (!ChapterManager.Stage13f && !stage13_oneStar) {
+			ChapterManager.Stage13f = true;
+			ChapterManager.chap2clearcount++;
+			stage13_oneStar = true;
+			coin1.SetActive(true);
+			text.SetActive(true);
+			CoinManager.coin++;
+		} 
+		// Strictly above 80 for the second star, above 90 for the third, each only once.
+		if(MatchManager.matchingScore >80 && !stage13_twoStar){
+			stage13_twoStar = true;
+			coin2.SetActive(true);
+			text.SetActive(true);
+			CoinManager.coin++;
+		} 
+		if(MatchManager.matchingScore>90 && !stage13_threeStar){
+			stage13_threeStar = true;
+			coin3.SetActive(true);
+			CoinManager.coin++;
+			text.SetActive(true);
+		}
+		GameData.Save ();
+	}
+}
