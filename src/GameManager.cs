@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drives the chapter, stage and lock overlays from static flags that button scripts set; the flags

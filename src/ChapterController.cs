@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ChapterController : MonoBehaviour {
+	public static int LevelNum;
+	public static int ChapterCounter;
+}
