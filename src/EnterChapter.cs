@@ -13,10 +13,14 @@ public class EnterChapter : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The object's name selects the scene; a name of "3" loads "Chapter3".
+	/// The object's name selects the scene; a name of "3" loads "Chapter3", but not while
+	/// ChapterManager still locks that chapter. Chapter 1 has no lock.
 	/// </summary>
 	void OnMouseUp() {
 		print (name);
-		Application.LoadLevel ("Chapter" + name.ToString ());
+		bool[] locked = { false, false, ChapterManager.isLockChapter2, ChapterManager.isLockChapter3, ChapterManager.isLockChapter4, ChapterManager.isLockChapter5, ChapterManager.isLockChapter6 };
+		if (!locked [int.Parse (name)]) {
+			Application.LoadLevel ("Chapter" + name.ToString ());
+		}
 	}
 }
