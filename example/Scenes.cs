@@ -128,14 +128,13 @@ public static class Scenes {
 		}
 		Button ("FailPoint").AddComponent<FailPoint> ();
 		Button ("CheatZone").AddComponent<CheatChecker> ();
-		var middle = Button ("Middle", tag: "xBlocker").AddComponent<FreezeXBlock> ();
+		Button ("Middle", tag: "xBlocker").AddComponent<FreezeXBlock> ();
 		foreach (var side in new[] { "Left", "Right" }) {
 			var trail = Button (side + "Trail", Make (side + "Game"), tag: "Trail");
 			var color = trail.AddComponent<GetTrailColor> ();
 			color.renderer = trail.AddComponent<TrailRenderer> ();
 			color.color = TrailColors;
 			trail.AddComponent<TrailFreeze> ();
-			middle.trailobject = trail;
 			Button (side).AddComponent<GameObjectClick> ();
 		}
 		var window = result.AddComponent<ResultController> ();
