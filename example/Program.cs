@@ -77,6 +77,23 @@ void Show (float seconds) {
 		Console.WriteLine ("quit");
 		return;
 	}
-	Console.WriteLine ("[" + Host.Scene + "] " + string.Join (", ", Host.Objects.Select (o =>
-		o.GetComponent<TextMesh> () is TextMesh text ? o.name + " \"" + text.text + "\"" : o.name)));
+	Console.WriteLine ("[" + Host.Scene + "] " + string.Join (", ", Host.Objects.Select (Describe))
+		+ (ShowBanner.bannerView.IsShown ? "; banner" : ""));
+}
+
+// An object as a screen would show it: its name, its text, its renderer's material or "hidden" when the
+// renderer is off, and its x scale where that isn't 1.
+string Describe (GameObject o) {
+	string shown = o.name;
+	if (o.GetComponent<TextMesh> () is TextMesh text) {
+		shown += " \"" + text.text + "\"";
+	}
+	if (o.GetComponent<Renderer> () is Renderer renderer && (!renderer.enabled || renderer.material != null)) {
+		shown += " " + (renderer.enabled ? renderer.material.name : "hidden");
+	}
+	if (o.transform.localScale.x != 1f) {
+		// Adding 0 turns a rounded -0 into 0.
+		shown += " x" + (Math.Round (o.transform.localScale.x, 2) + 0.0).ToString ("0.##", CultureInfo.InvariantCulture);
+	}
+	return shown;
 }

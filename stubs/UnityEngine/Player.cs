@@ -72,7 +72,7 @@ namespace UnityEngine {
 			get {
 				string path = Environment.GetEnvironmentVariable ("PERSISTENT_DATA_PATH");
 				if (string.IsNullOrEmpty (path)) {
-					path = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData), "TwoTrailGame");
+					path = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData), "Game");
 				}
 				Directory.CreateDirectory (path);
 				return path;
