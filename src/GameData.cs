@@ -347,7 +347,7 @@ public class GameData : MonoBehaviour {
             BinaryFormatter bf = new BinaryFormatter();
             // The binder is set only when reading. Writing needs no type check.
             bf.Binder = new PlayerDataBinder();
-            FileStream file = File.Open(Application.persistentDataPath + "/playerInfo.dat", FileMode.Open);
+            using FileStream file = File.Open(Application.persistentDataPath + "/playerInfo.dat", FileMode.Open);
             // Deserialize runs before any static is assigned, so a read that throws leaves the
             // game state as it was.
             PlayerData data = (PlayerData)bf.Deserialize(file);

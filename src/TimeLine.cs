@@ -34,14 +34,15 @@ public class TimeLine : MonoBehaviour {
 			}
 			
 			// The final Scaling call can leave x slightly negative, hence <= rather than ==.
-			if(this.transform.localScale.x <= 0)
+			if(this.transform.localScale.x <= 0 && GameController.state!="retry")
 			{
 				GameController.state="end";
 			}
 			if(GameController.state=="retry")
 			{
-				// Refills the time; the width follows on the next tick once Started.
+				// Refills the time and the width, so a bar that has emptied doesn't end the new attempt.
 				remainTime=t;
+				Scaling();
 			}
 		}
 	}

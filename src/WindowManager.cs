@@ -26,9 +26,14 @@ public class ConfirmReset : MonoBehaviour {
 public class Enter : MonoBehaviour {
 
 	public GameObject window;
+	bool checking;
 
 	void Update () {
-		StartCoroutine (EnterCheckDelay ());
+		// One delay per set of the flag, so it is cleared 0.5 s after it was set.
+		if (QuitWindow.enterCheck && !checking) {
+			checking = true;
+			StartCoroutine (EnterCheckDelay ());
+		}
 
 		// Loading the menu is blocked while enterCheck is true.
 		if (Input.GetMouseButtonUp (0) && !QuitWindow.enterCheck) {
@@ -46,6 +51,7 @@ public class Enter : MonoBehaviour {
 	{
 		yield return new WaitForSeconds (0.5f);
 		QuitWindow.enterCheck = false;
+		checking = false;
 	}
 }
 public class LogoToIndex : MonoBehaviour {
