@@ -6,11 +6,11 @@ public class TimeLine : MonoBehaviour {
 	float scaleInX;
 	public float scaleInY=0.04f;
 	float remainTime;
-	float t;
+	float roundTime;
 	// Use this for initialization
 	void Start () {
-		t = 4f;
-		remainTime=t;
+		roundTime = 4f;
+		remainTime=roundTime;
 		scaleInX=0.3f;
 	}
 	
@@ -41,7 +41,7 @@ public class TimeLine : MonoBehaviour {
 			if(GameController.state=="retry")
 			{
 				// Refills the time and the width, so a bar that has emptied doesn't end the new attempt.
-				remainTime=t;
+				remainTime=roundTime;
 				Scaling();
 			}
 		}
