@@ -20,7 +20,7 @@ public class EnterChapter : MonoBehaviour {
 		print (name);
 		bool[] locked = { false, false, ChapterManager.isLockChapter2, ChapterManager.isLockChapter3, ChapterManager.isLockChapter4, ChapterManager.isLockChapter5, ChapterManager.isLockChapter6 };
 		if (!locked [int.Parse (name)]) {
-			Application.LoadLevel ("Chapter" + name.ToString ());
+			Application.LoadLevel ("Chapter" + name);
 		}
 	}
 }

@@ -14,7 +14,7 @@ public class MatchManager : MonoBehaviour {
 	void Update () {
 		// The score is a percentage, e.g. 8 of 10 points gives 80. If maxMatchingpoint is zero,
 		// the float division gives infinity or NaN instead of throwing.
-		matchingScore = ((float)MatchingPoint/(float)maxMatchingpoint) * 100;
+		matchingScore = ((float)MatchingPoint/maxMatchingpoint) * 100;
 	}
 
 }
